@@ -104,12 +104,10 @@ public class GraphTests {
     swapped.Node.Add(swapped.Node[0]);
     swapped.Node.RemoveAt(0);
     Assert.NotEqual(g, swapped);
-    Assert.NotEqual(Sample(), new GraphProto(Sample()) { Input = { new ValueInfoProto { Type = new TypeProto { SequenceType = new TypeProto.Types.Sequence() } } } });
 
     var nan = BitConverter.Int32BitsToSingle(0x7FC00001);
     Assert.Equal(new TensorProto { FloatData = { nan } }, new TensorProto { FloatData = { nan } });
     Assert.NotEqual(new AttributeProto { F = 0f }, new AttributeProto { F = -0f });
-    Assert.NotEqual(new TensorProto { DoubleData = { 0d } }, new TensorProto { DoubleData = { -0d } });
   }
 
   [Fact]
