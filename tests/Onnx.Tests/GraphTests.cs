@@ -58,7 +58,7 @@ public class GraphTests {
     Assert.Equal(g.CalculateSize(), bytes.Length);
     Assert.Equal(g, GraphProto.Parser.ParseFrom(bytes));
 
-    // Field 100 is unknown to GraphProto, field 99 to TensorProto (inside initializer W).
+    // Field 100 is unknown to GraphProto, field 99 to TensorProto (a second initializer).
     byte[] unknown = Wire.Concat(new byte[] { 0xA0, 0x06, 0x2A, 0x2A, 0x03, 0x98, 0x06, 0x07 }).ToArray();
     var read = GraphProto.Parser.ParseFrom(unknown);
     Assert.Equal(unknown.Skip(Wire.Length + 5), read.Initializer[1].ToByteArray());
